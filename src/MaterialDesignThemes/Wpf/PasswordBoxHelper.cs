@@ -26,10 +26,12 @@ namespace MaterialDesignThemes.Wpf
         private static void InitPasswordBox(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             PasswordBox passWordBox = d as PasswordBox;
-            // Only a true value attaches the handler. Setting it back to false leaves any existing
-            // subscription in place.
+            // Only a true value attaches the handler, once: it is detached first, since the handler
+            // sets the value back to true whenever the box empties. Setting it back to false leaves
+            // any existing subscription in place.
             if (((bool)e.NewValue) == true)
             {
+                passWordBox.PasswordChanged -= PasswordChanged;
                 passWordBox.PasswordChanged += PasswordChanged;
             }
         }
